@@ -96,8 +96,10 @@ namespace App2
             myEllipse.Stroke = stroke;
             myEllipse.Width = width;
             myEllipse.Height = height;
-            // No alignment is set here, so the margin shrinks the area the ellipse is centred in
-            // rather than fixing its top-left corner.
+            // Margin places the ellipse's top-left corner only because the alignment is Left/Top,
+            // as for the rectangle.
+            myEllipse.HorizontalAlignment = HorizontalAlignment.Left;
+            myEllipse.VerticalAlignment = VerticalAlignment.Top;
             myEllipse.Margin = position;
             p.Children.Add(myEllipse);
         }

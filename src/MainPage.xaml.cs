@@ -24,8 +24,8 @@ namespace App2
             // stars paint on top of im1's shapes, and im1 must run first because only it sets the
             // background.
             Grid grid = new Grid();
-            im1(grid); //Part b
-            im3(grid); //Part c
+            im1(grid);
+            im3(grid);
             // Replacing the page content discards the lGrid from the XAML, so shapes show only if
             // they are added to this code-built grid.
             this.Content = grid;
@@ -143,20 +143,16 @@ namespace App2
         private void im1(Grid myGrid)
         {
             myGrid.Background = new SolidColorBrush(Windows.UI.Colors.DarkOliveGreen);
-            //NUmber 1
             DrawLine(myGrid, new Point(10, 10), new Point(200, 200), new SolidColorBrush(Windows.UI.Colors.Aqua), 5);
             DrawLine(myGrid, new Point(500, 100), new Point(200, 700), new SolidColorBrush(Windows.UI.Colors.Azure), 6);
 
-            //NUmber 2
             DrawRectangle(myGrid, new Thickness(10, 10, 0, 0), 100, 100, new SolidColorBrush(Windows.UI.Colors.Bisque), new SolidColorBrush(Windows.UI.Colors.Blue), 10);
             DrawRectangle(myGrid, new Thickness(100, 210, 0, 0), 340, 100, new SolidColorBrush(Windows.UI.Colors.Brown), new SolidColorBrush(Windows.UI.Colors.BurlyWood), 7);
 
-            //Number 3
             DrawEllipse(myGrid, new Thickness(300, 400, 0, 0), 40, 60, new SolidColorBrush(Windows.UI.Colors.DimGray), new SolidColorBrush(Windows.UI.Colors.DodgerBlue), 5);
             DrawEllipse(myGrid, new Thickness(400, 500, 0, 0), 100, 100, new SolidColorBrush(Windows.UI.Colors.Firebrick), new SolidColorBrush(Windows.UI.Colors.FloralWhite), 10);
 
 
-            //Number 4
             Point[] pts = {new Point(400,10), new Point(500, 80),
             new Point(600,120), new Point(100, 90)};
             // Four points give three open segments; the shape is not closed back to (400,10).
